@@ -57,7 +57,7 @@ namespace Dictionary
 
         #endregion
         #region setting.ini
-        IniFile ini = new IniFile(Application.StartupPath + "\\setting.ini");
+        IniFile ini = new IniFile(Application.StartupPath + "/setting.ini");
         #endregion
         #region For Search
         public int select_index = 0;
@@ -145,7 +145,7 @@ namespace Dictionary
     try
     {
         SQLiteConnection MyConn;
-        MyConn = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\Dictionaries\\" + DAL._dictionary_selecting + ";Version=3;");
+        MyConn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/Dictionaries/" + DAL._dictionary_selecting + ";Version=3;");
 
         try
         {
@@ -499,7 +499,7 @@ namespace Dictionary
         void Search_Textchange()
         {
             SQLiteConnection MyConn;
-            MyConn = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\Dictionaries\\" + DAL._dictionary_selecting + ";Version=3;");
+            MyConn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/Dictionaries/" + DAL._dictionary_selecting + ";Version=3;");
 
             //-------------------------------------------
 
@@ -555,7 +555,7 @@ namespace Dictionary
                     richTextBox_Rmean.Text = "";
                     try
                     {
-                        Image im_not = Image.FromFile(Application.StartupPath + "\\other\\not.png");
+                        Image im_not = Image.FromFile(Application.StartupPath + "/other/not.png");
                         pictureBox2.BackgroundImage = im_not;
                         pictureBox_MainTab.BackgroundImage = null;
                         pictureBox_mediaPic.BackgroundImage = null;
@@ -598,7 +598,7 @@ namespace Dictionary
 
                         try
                         {
-                            Image im_complete2 = Image.FromFile(Application.StartupPath + "\\other\\alreadyfalse.png");
+                            Image im_complete2 = Image.FromFile(Application.StartupPath + "/other/alreadyfalse.png");
                             //---------------
                             pictureBox_flash.Image = im_complete2;
                             textBox_REStext.Text = "";
@@ -608,7 +608,7 @@ namespace Dictionary
                                 {
                                     try
                                     {
-                                        Image im_complete1 = Image.FromFile(Application.StartupPath + "\\other\\alreadyTrue.png");
+                                        Image im_complete1 = Image.FromFile(Application.StartupPath + "/other/alreadyTrue.png");
                                         pictureBox_flash.Image = im_complete1;
                                         textBox_REStext.Text = "قبلا پاسخ صحیح داده شده است";
                                         button_false.Enabled = false;
@@ -625,7 +625,7 @@ namespace Dictionary
                         //----------------------- 
                         try
                         {
-                            Image im_pic = Image.FromFile(Application.StartupPath + "\\Photos\\" + Photo);
+                            Image im_pic = Image.FromFile(Application.StartupPath + "/Photos/" + Photo);
                             pictureBox_mediaPic.BackgroundImage = im_pic;
                             pictureBox_MainTab.BackgroundImage = im_pic;
                             if (rdr["PhotoName"].ToString() == "")
@@ -645,7 +645,7 @@ namespace Dictionary
                         }
                         try
                         {
-                            Image im_complete = Image.FromFile(Application.StartupPath + "\\other\\ok.png");
+                            Image im_complete = Image.FromFile(Application.StartupPath + "/other/ok.png");
                             pictureBox2.BackgroundImage = im_complete;
                             string EN_Search = rdr["ENword"].ToString();
 
@@ -700,7 +700,7 @@ namespace Dictionary
             try
             {
                 SQLiteConnection MyConn;
-                MyConn = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\Dictionaries\\" + DAL._dictionary_selecting + ";Version=3;");
+                MyConn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/Dictionaries/" + DAL._dictionary_selecting + ";Version=3;");
                 select_q2 = "SELECT wordID,ENword,FAword,synon,pronun,Sound,Example,Exmean,Reading,Rmean,Photo,PhotoName FROM words WHERE wordID = @wordID";
                 SQLiteCommand cmd = new SQLiteCommand(select_q2, MyConn);
                 cmd.Parameters.AddWithValue("@wordID", DAL.select_W_SH);

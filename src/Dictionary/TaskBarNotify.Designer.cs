@@ -382,7 +382,7 @@ namespace Dictionary
 
 		Class_OS OS_KEY = new Class_OS();
 		Class_Registery REG_KEY = new Class_Registery();
-		IniFile ini = new IniFile(Application.StartupPath + "\\setting.ini");
+		IniFile ini = new IniFile(Application.StartupPath + "/setting.ini");
 
 		int Task_NumInter = 0;
 

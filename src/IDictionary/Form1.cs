@@ -87,8 +87,8 @@ namespace Dictionary
             try
             {
                 //پیدا کردن نام فایلهای تصویری ------------
-                string[] Files = System.IO.Directory.GetFiles(Application.StartupPath + "\\Photos");
-                DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "\\Photos");
+                string[] Files = System.IO.Directory.GetFiles(Application.StartupPath + "/Photos");
+                DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "/Photos");
                 FileInfo[] files = dir.GetFiles();
                 int j = 0;
                 int error = 0;
@@ -97,14 +97,14 @@ namespace Dictionary
                 {
                     try
                     {
-                        string[] _File = files[j].ToString().Split('.'); //جدا کردن نام و پسوند فایل
+                        string[] _File = files[j].Name.Split('.'); //جدا کردن نام و پسوند فایل
 
                         if (_File[0].ToLower() == DAL.Auto_TallafozName.ToLower() && (_File[1] == "png" || _File[1] == "gif" || _File[1] == "jpg" || _File[1] == "bmp" || _File[1] == "ico" || _File[1] == "jpeg" || _File[1] == "PNG" || _File[1] == "GIF" || _File[1] == "JPG" || _File[1] == "BMP" || _File[1] == "ICO" || _File[1] == "GPEG"))
                         {
                             //پخش فایلهای تصویری فعلی -----------
                             try
                             {
-                                Image _Pic1 = Image.FromFile(Application.StartupPath + "\\Photos\\" + files[j].ToString());
+                                Image _Pic1 = Image.FromFile(Application.StartupPath + "/Photos/" + files[j].Name);
                                 pictureBox_mediaPic.BackgroundImage = _Pic1;
                                 pictureBox_MainTab.BackgroundImage = _Pic1;
                             }
@@ -157,11 +157,11 @@ namespace Dictionary
                 {
                     try
                     {
-                        string[] _File = files[j].ToString().Split('.'); //جدا کردن نام و پسوند فایل
+                        string[] _File = files[j].Name.Split('.'); //جدا کردن نام و پسوند فایل
 
                         if (_File[0].ToLower() == DAL.Auto_TallafozName.ToLower() && (_File[1] == "mp3" || _File[1] == "wav" || _File[1] == "wma" || _File[1] == "amr" || _File[1] == "aac" || _File[1] == "m4a" || _File[1] == "mp2" || _File[1] == "MP3" || _File[1] == "WAV" || _File[1] == "WMA" || _File[1] == "AMR" || _File[1] == "AAC" || _File[1] == "M4A" || _File[1] == "MP2"))
                         {
-                            Play_Sound(_soundORexample ,files[j].ToString());    //پر فایل پخش میشه
+                            Play_Sound(_soundORexample ,files[j].Name);    //پر فایل پخش میشه
 
                             error = 1;
                             break;
@@ -193,12 +193,12 @@ namespace Dictionary
         private void button_sound_Click(object sender, EventArgs e)
         {
             sys_main = 0;
-            _soundORexample = "\\Sounds";
+            _soundORexample = "/Sounds";
             DAL.Auto_TallafozName = richTextBox_EN.Text;
             //اگر فایل صوتی مورد نظر پیدا نشد برنامه فایلهای جدیدتر را چک میکنه
             if (_Sound == "")
             {
-                Auto_Sound("\\Sounds");
+                Auto_Sound("/Sounds");
                 
             }
             else
@@ -209,7 +209,7 @@ namespace Dictionary
                 }
                 catch (Exception)
                 {
-                    Auto_Sound("\\Sounds");
+                    Auto_Sound("/Sounds");
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace Dictionary
         {
             CleanUp();
             m_objFilterGraph = new FilgraphManagerClass();
-            m_objFilterGraph.RenderFile(Application.StartupPath + S_Path1 + "\\" + Sname);
+            m_objFilterGraph.RenderFile(Application.StartupPath + S_Path1 + "/" + Sname);
             
             m_objBasicAudio = m_objFilterGraph as IBasicAudio;
 
@@ -284,11 +284,11 @@ namespace Dictionary
         private void button_Sound2_Click(object sender, EventArgs e)
         {
             sys_main = 0;
-            _soundORexample = "\\Example Sounds";
+            _soundORexample = "/Example Sounds";
             DAL.Auto_TallafozName = textBox_example.Text;
             if (_Sound == "")
             {
-                Auto_Sound("\\Example Sounds");
+                Auto_Sound("/Example Sounds");
             }
             else
             {
@@ -298,7 +298,7 @@ namespace Dictionary
                 }
                 catch (Exception)
                 {
-                    Auto_Sound("\\Example Sounds");
+                    Auto_Sound("/Example Sounds");
                 }
             }
         }
@@ -337,7 +337,7 @@ namespace Dictionary
                             {
                                 _renewal_size += 1;
 
-                                System.IO.File.Copy(SFname[i], Application.StartupPath + "\\Photos\\" + SafeFname[i], true);
+                                System.IO.File.Copy(SFname[i], Application.StartupPath + "/Photos/" + SafeFname[i], true);
                             }
                             catch (Exception)
                             {
@@ -402,8 +402,8 @@ namespace Dictionary
 
                     //Backup all Pictures ________________________________
 
-                    string[] Files = System.IO.Directory.GetFiles(Application.StartupPath + "\\Photos");
-                    DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "\\Photos");
+                    string[] Files = System.IO.Directory.GetFiles(Application.StartupPath + "/Photos");
+                    DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "/Photos");
                     FileInfo[] files = dir.GetFiles();
 
                     int j = 0;
@@ -414,7 +414,7 @@ namespace Dictionary
                     {
                         try
                         {
-                            System.IO.File.Copy(S, SaveFoderPath + "\\" + files[j], true);
+                            System.IO.File.Copy(S, SaveFoderPath + "/" + files[j].Name, true);
                             progressBar_Backup.Value = j+1;
                         }
                         catch (Exception)
@@ -462,8 +462,8 @@ namespace Dictionary
 
                     //Backup all Sounds ________________________________
                     
-                    string[] Files = System.IO.Directory.GetFiles(Application.StartupPath + "\\Sounds");
-                    DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "\\Sounds");
+                    string[] Files = System.IO.Directory.GetFiles(Application.StartupPath + "/Sounds");
+                    DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "/Sounds");
                     FileInfo[] files = dir.GetFiles();
                     
                     int j = 0;
@@ -474,7 +474,7 @@ namespace Dictionary
                     {
                         try
                         {
-                            System.IO.File.Copy(S, SaveFoderPath + "\\" + files[j], true);
+                            System.IO.File.Copy(S, SaveFoderPath + "/" + files[j].Name, true);
                             progressBar_Backup.Value = j + 1;
                         }
                         catch (Exception)
@@ -534,7 +534,7 @@ namespace Dictionary
                             {
                                 _renewal_size += 1;
 
-                                System.IO.File.Copy(SFname[i], Application.StartupPath + "\\Example Sounds\\" + SafeFname[i], true);
+                                System.IO.File.Copy(SFname[i], Application.StartupPath + "/Example Sounds/" + SafeFname[i], true);
                             }
                             catch (Exception)
                             {
@@ -813,7 +813,7 @@ namespace Dictionary
                 if (textBox_flash_en.Text == "")
                 {
                     richTextBox_flash_fa.Text = "کلمه ای موجود نیست";
-                    Image _pic1_1 = Image.FromFile(Application.StartupPath + "\\other\\empty.gif");
+                    Image _pic1_1 = Image.FromFile(Application.StartupPath + "/other/empty.gif");
                     pictureBox_flash.Image = _pic1_1;
 
                 }
@@ -822,7 +822,7 @@ namespace Dictionary
                     Random _gg = new Random();                     // تصویر آمدن های زنگ خورده
                     string t = _gg.Next(1, 4).ToString();
 
-                    Image _pic1_1 = Image.FromFile(Application.StartupPath + "\\other\\" + t + ".gif");
+                    Image _pic1_1 = Image.FromFile(Application.StartupPath + "/other/" + t + ".gif");
                     pictureBox_flash.Image = _pic1_1;
                 }
 
@@ -881,7 +881,7 @@ namespace Dictionary
                 if (textBox_flash_en.Text == "")
                 {
                     richTextBox_flash_fa.Text = "کلمه ای موجود نیست";
-                    Image _pic2 = Image.FromFile(Application.StartupPath + "\\other\\empty.gif");
+                    Image _pic2 = Image.FromFile(Application.StartupPath + "/other/empty.gif");
                     pictureBox_flash.Image = _pic2;
 
                 }
@@ -890,7 +890,7 @@ namespace Dictionary
                     Random _gg = new Random();                     // تصویر آمدن های زنگ خورده
                     string t = _gg.Next(4, 8).ToString();
 
-                    Image _pic2 = Image.FromFile(Application.StartupPath + "\\other\\" + t + ".gif");
+                    Image _pic2 = Image.FromFile(Application.StartupPath + "/other/" + t + ".gif");
                     pictureBox_flash.Image = _pic2;
                 }
 
@@ -1008,7 +1008,7 @@ namespace Dictionary
         {
             try
             {
-                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\setting.NDIC;Version=3;");
+                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/setting.NDIC;Version=3;");
 
                 try
                 {
@@ -1048,7 +1048,7 @@ namespace Dictionary
         {
             try
             {
-                SQLiteConnection _conn = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\setting.NDIC;Version=3;");
+                SQLiteConnection _conn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/setting.NDIC;Version=3;");
 
 
                 try

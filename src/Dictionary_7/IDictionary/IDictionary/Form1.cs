@@ -120,7 +120,7 @@ namespace Dictionary
         {
             try
             {
-                System.Diagnostics.Process.Start(Application.StartupPath+"\\help.chm");
+                System.Diagnostics.Process.Start(Application.StartupPath+"/help.chm");
             }
             catch (Exception ms)
             {
@@ -182,7 +182,7 @@ namespace Dictionary
                         string[] Files_Name = openFileDialog1.SafeFileNames;
                         for (int i = 0; i < Files_Name.Length; i++)
                         {
-                            File.Copy(Files[i], Application.StartupPath + @"\Dictionaries\" + Files_Name[i], true);
+                            File.Copy(Files[i], Application.StartupPath + @"/Dictionaries/" + Files_Name[i], true);
                         }
                         MessageBox.Show("لغت نامه جدید با موفقیت وارد برنامه شد", "پیغام");
                     }
@@ -248,7 +248,7 @@ namespace Dictionary
         {
             try
             {
-                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + @"\setting.NDIC;Version=3;");
+                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + @"/setting.NDIC;Version=3;");
                 try
                 {
                     int id_=1;
@@ -277,7 +277,7 @@ namespace Dictionary
         {
             try
             {
-                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + @"\setting.NDIC;Version=3;");
+                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + @"/setting.NDIC;Version=3;");
                 int id_ = 1;
                 if (dictinary_change_Key == 0) { id_ = 1; }
                 else if (dictinary_change_Key == 1) { id_ = 2; }
@@ -428,7 +428,7 @@ namespace Dictionary
                 {
                     try
                     {
-                        System.Media.SoundPlayer soundPlayer = new System.Media.SoundPlayer(System.Windows.Forms.Application.StartupPath + @"\Sounds\" + _Sound);
+                        System.Media.SoundPlayer soundPlayer = new System.Media.SoundPlayer(System.Windows.Forms.Application.StartupPath + @"/Sounds/" + _Sound);
                         soundPlayer.Play();
                     }
                     catch (Exception)
@@ -463,13 +463,13 @@ namespace Dictionary
                 {
                     if (DAL.Auto_TallafozName == _sp_word)
                     {
-                        if (_soundORexample == @"\Sounds")
+                        if (_soundORexample == @"/Sounds")
                         {
                             try
                             {
                                 if (_Sound == "")
                                 {
-                                    Auto_Sound(@"\Sounds");
+                                    Speech1(_sp_word);
                                 }
                                 else
                                 {
@@ -487,7 +487,7 @@ namespace Dictionary
                             {
                                 if (_Sound == "")
                                 {
-                                    Auto_Sound(@"\Sounds");
+                                    Speech1(_sp_word);
                                 }
                                 else
                                 {
@@ -699,7 +699,7 @@ namespace Dictionary
 
         private void راهنماToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            try { System.Diagnostics.Process.Start(Application.StartupPath + @"\help.chm"); }
+            try { System.Diagnostics.Process.Start(Application.StartupPath + @"/help.chm"); }
             catch (Exception) { }
         }
 
@@ -800,14 +800,14 @@ namespace Dictionary
             if (dictinary_change_Key != 0)
             {
                 comboBox2.Items.Clear();
-                DirectoryInfo dinfo = new DirectoryInfo(Application.StartupPath + @"\Dictionaries");
+                DirectoryInfo dinfo = new DirectoryInfo(Application.StartupPath + @"/Dictionaries");
 
                 DirectoryInfo[] Dirs = dinfo.GetDirectories();
 
                 FileInfo[] Files = dinfo.GetFiles();
                 foreach (FileInfo file in Files)
                 {
-                    comboBox2.Items.Add(file.ToString());
+                    comboBox2.Items.Add(file.Name);
                 }
             }
         }
@@ -827,13 +827,13 @@ namespace Dictionary
             sys_main = 1;
 
             DAL.Auto_TallafozName = _Tallafoz;
-            _soundORexample = @"\Sounds";
+            _soundORexample = @"/Sounds";
             #region
             try
             {
                 if (_Sound == "")
                 {
-                    Auto_Sound(@"\Sounds");
+                    Auto_Sound(@"/Sounds");
                 }
                 else
                 {
@@ -880,7 +880,7 @@ namespace Dictionary
                             try
                             {
                                 count_F += 1;
-                                File.Copy(Files[i], Application.StartupPath + @"\Sounds\" + Files_Name[i], true);
+                                File.Copy(Files[i], Application.StartupPath + @"/Sounds/" + Files_Name[i], true);
                             }
                             catch (Exception)
                             {

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS words (wordID INTEGER PRIMARY KEY, ENword TEXT, FAword TEXT, synon TEXT, pronun TEXT, Sound TEXT, Example TEXT, Exmean TEXT, Reading TEXT, Rmean TEXT, Photo BLOB, PhotoName TEXT);
