@@ -676,6 +676,7 @@ namespace Dictionary
                         }
                         catch (Exception) { }
                     }
+                    rdr.Close();
                     MyConn.Close();
                     select_index = 0;
                     Word_counter();
@@ -786,6 +787,7 @@ namespace Dictionary
                     }
                     catch (Exception) { }
                 }
+                rdr.Close();
                 MyConn.Close();
             }
             catch (Exception) { }

@@ -1024,6 +1024,7 @@ namespace Dictionary
                         textBox_MemFalse.Text = _SQL_2["falseAnswer"].ToString();
 
                     }
+                    _SQL_2.Close();
                     conn.Close();
 
 

@@ -264,6 +264,7 @@ namespace Dictionary
                     {
                         dictionary_change = aREADERE["set_dic"].ToString();
                     }
+                    aREADERE.Close();
                     conn.Close();
                 }
                 catch (Exception)

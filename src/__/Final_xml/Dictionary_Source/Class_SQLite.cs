@@ -54,6 +54,7 @@ namespace Dictionary
                 }
 
             }
+            SQLdataReader.Close();
             _Conn.Close();
             return str;
         }
