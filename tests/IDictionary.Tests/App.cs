@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Dictionary;
@@ -14,6 +16,25 @@ static class App
     public static readonly string Dir = Application.StartupPath;
     public static readonly Type DAL = typeof(Form1).Assembly.GetType("Dictionary.DAL");
     const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+    // the tests' windows live on one thread, as the program's do: each test runs there
+    static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+    static App()
+    {
+        var ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+    }
+
+    public static void Ui(Action test)
+    {
+        Exception err = null;
+        var done = new ManualResetEvent(false);
+        work.Add(() => { try { test(); } catch (Exception e) { err = e; } done.Set(); });
+        done.WaitOne();
+        if (err != null) ExceptionDispatchInfo.Capture(err).Throw();
+    }
 
     public static void FreshData()
     {
@@ -63,6 +84,7 @@ static class App
     public static Form1 Start()
     {
         Form1 f = new Form1();
+        IntPtr handle = f.Handle;   // Mono makes the form's handle after its children's: Output's InvokeRequired must see it
         f.Show();
         WaitFor(() => !Get<Label>(f, "Loading").Visible && Get<ComboBox>(f, "comboBox2").SelectedIndex >= 0 && Text(f, "word_count_text") != "Existent Words  :  ");
         Pump(300);
