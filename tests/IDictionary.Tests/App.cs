@@ -97,6 +97,8 @@ static class App
         foreach (Form o in Forms()) if (o != f) o.Close();
         f.Close();
         Pump(100);
+        GC.Collect();   // Mono's tray icons left to the finalizer must go while the display is still there
+        GC.WaitForPendingFinalizers();
     }
 
     public static void Search(Form1 f, string word)
