@@ -31,7 +31,11 @@ static class App
     {
         Exception err = null;
         var done = new ManualResetEvent(false);
-        work.Add(() => { try { test(); } catch (Exception e) { err = e; } done.Set(); });
+        work.Add(() =>
+        {
+            try { test(); } catch (Exception e) { err = e; }
+            done.Set();
+        });
         done.WaitOne();
         if (err != null) ExceptionDispatchInfo.Capture(err).Throw();
     }
@@ -53,6 +57,8 @@ static class App
         Set(DAL, "One_InstanceOptionForm", 0);
         Set(DAL, "Sys_Tray", 0);
         Form1.Exit_Num = 0;
+        // no startup entry: Form1 shows no splash thread beside the tests' (Mono's windows want one thread)
+        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\Microsoft\Windows\CurrentVersion\Run", false);
     }
 
     // runs SQL on a dictionary in Dictionaries (or ../setting.NDIC)
@@ -94,11 +100,10 @@ static class App
     public static void Close(Form1 f)
     {
         Form1.Exit_Num = 1;
+        Get<NotifyIcon>(f, "notifyIcon1").Dispose();   // not left to Mono's finalizer, which wants the display
         foreach (Form o in Forms()) if (o != f) o.Close();
         f.Close();
         Pump(100);
-        GC.Collect();   // Mono's tray icons left to the finalizer must go while the display is still there
-        GC.WaitForPendingFinalizers();
     }
 
     public static void Search(Form1 f, string word)

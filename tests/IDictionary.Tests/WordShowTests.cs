@@ -18,7 +18,6 @@ public class WordShowTests : IDisposable
     {
         FreshData();
         Words("abandon", "رها کردن", "leave", "keen", "مشتاق", "eager", "jealous", "حسود", "envious");
-        Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").SetValue("IDictionary", "");
     }
 
     public void Dispose() { if (f != null) Ui(() => Close(f)); }
@@ -142,6 +141,7 @@ public class WordShowTests : IDisposable
     {
         Ui(() =>
         {
+            Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");   // Windows has it, Mono not
             f = Start();
             Options(f, "checkBox_Random", "checkBox_Startup");
             Close(f);
@@ -159,6 +159,7 @@ public class WordShowTests : IDisposable
             {
                 t.Stop();
                 hidden = !Form1.Current.Visible && Get<int>(DAL, "Sys_Tray") == 1;
+                Get<NotifyIcon>(Form1.Current, "notifyIcon1").Dispose();
                 Form1.Exit_Num = 1;
                 Form1.Current.Close();
             };
