@@ -30,11 +30,6 @@ namespace Dictionary
                 return;
             }
             string file = Application.StartupPath + "/Dictionaries/" + name + ".NDIC";
-            if (File.Exists(file))
-            {
-                MessageBox.Show("لغت نامه ای با این نام موجود است", "پیغام");
-                return;
-            }
             try
             {
                 SQLiteConnection conn = new SQLiteConnection("Data Source=" + file + ";Version=3;");
