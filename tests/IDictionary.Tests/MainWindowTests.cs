@@ -197,6 +197,9 @@ public class MainWindowTests : IDisposable
             Assert.Equal("Bold", new IniFile(Dir + "/setting.ini").IniReadValue("Word_Show_Fonts", "FONT1_Style"));
             f = Start();
             Assert.Equal(20F, Get<RichTextBox>(f, "richTextBox_EN").Font.Size);
+            Click(f, "label2_Click");   // the panel is in front of the Sound button it overlaps
+            TabPage page = Get<TabPage>(f, "tabPage1");
+            Assert.Same(Get<Panel>(f, "panel_fonts"), page.GetChildAtPoint(page.PointToClient(Get<Label>(f, "label_DefaultFonts").PointToScreen(new Point(5, 5)))));
             Click(f, "label_DefaultFonts_Click");
             Assert.Equal("Regular", new IniFile(Dir + "/setting.ini").IniReadValue("Word_Show_Fonts", "FONT1_Style"));
         });
