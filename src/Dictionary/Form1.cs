@@ -836,6 +836,7 @@ namespace Dictionary
                 }
                 back_memory[i_index] = DAL.select_1;
                 i_index++;
+                i_index_2 = 0; index_i = 0;
                 comboBox1_TextChanged(this, EventArgs.Empty);
                 dataGridView1.Select(); 
             }
@@ -848,10 +849,10 @@ namespace Dictionary
             try
             {
                 select_index = 1;
-                DAL.select_1 = back_memory[i_index_x + index_i];
+                DAL.select_1 = back_memory[i_index_x + index_i + 1];
 
                 index_i += 1;
-                if (i_index_x + index_i - 1 == i_index)
+                if (i_index_x + index_i == i_index)
                 { index_i = 0; }
 
             }

@@ -111,20 +111,28 @@ public class MainWindowTests : IDisposable
     {
         Ui(() =>
         {
+            Words("tact", "درایت", "", "contact", "تماس", "");
             f = Start();
             DataGridView g = Get<DataGridView>(f, "dataGridView1");
-            foreach (int row in new[] { 0, 2 })
+            Action<int> pick = row =>
             {
                 g.CurrentCell = g.Rows[row].Cells[1];
                 Click(f, "dataGridView1_CellClick", new DataGridViewCellEventArgs(1, row));
                 Pump(500);
-            }
-            Assert.Equal("jealous", Text(f, "richTextBox_EN"));
-            Click(f, "button2_Click"); Pump(500);
-            Assert.Equal("abandon", Text(f, "richTextBox_EN"));
-            Click(f, "button1_Click"); Pump(500);
-            Click(f, "button1_Click"); Pump(500);
-            Assert.Equal("jealous", Text(f, "richTextBox_EN"));
+            };
+            Action<string, string> walk = (button, word) =>
+            {
+                Click(f, button); Pump(500);
+                Assert.Equal(word, Text(f, "richTextBox_EN"));
+            };
+            pick(1); pick(3); pick(4);   // keen, tact, contact
+            Assert.Equal("contact", Text(f, "richTextBox_EN"));
+            walk("button2_Click", "tact");
+            walk("button2_Click", "keen");
+            walk("button1_Click", "tact");
+            walk("button1_Click", "contact");
+            pick(2);   // jealous: Back starts again from the newest
+            walk("button2_Click", "contact");
             Click(f, "button4_Click"); Pump(500);
             Assert.Null(Get<string[]>(f, "back_memory")[0]);
             Assert.Equal("", Text(f, "comboBox1"));

@@ -42,6 +42,7 @@ namespace Dictionary
                 back_memory[re] = null;
             }
             i_index = 0;
+            i_index_2 = 0; index_i = 0;
             comboBox1.Select();
         }
 
@@ -733,6 +734,7 @@ namespace Dictionary
 
             back_memory[i_index] = DAL.select_1;
             i_index++;
+            i_index_2 = 0; index_i = 0;
             comboBox1_TextChanged(this, EventArgs.Empty);
             dataGridView1.Select();
         }
