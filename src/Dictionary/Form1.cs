@@ -124,6 +124,7 @@ namespace Dictionary
                 change_font_syn.Visible = false;
                 change_font_fa.Visible = false;
                 panel_fonts.Hide();
+                flashMemory_Get();
                 progressBar_Backup.Visible = false;
                 button_FormNormalSize.Visible = false;
 

@@ -1022,6 +1022,8 @@ namespace Dictionary
                     {
                         textBox_MemTrue.Text = _SQL_2["trueAnswer"].ToString();
                         textBox_MemFalse.Text = _SQL_2["falseAnswer"].ToString();
+                        trueAnswer = Convert.ToInt32(textBox_MemTrue.Text);
+                        falseAnswer = Convert.ToInt32(textBox_MemFalse.Text);
 
                     }
                     _SQL_2.Close();

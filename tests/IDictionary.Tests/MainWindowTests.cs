@@ -252,6 +252,12 @@ public class MainWindowTests : IDisposable
             Assert.Equal(new object[] { "jealous" }, new System.Collections.ArrayList(Get<ComboBox>(f, "comboBox_falseA").Items).ToArray());
             Search(f, "keen");
             Assert.Equal("قبلا پاسخ صحیح داده شده است", Text(f, "textBox_REStext"));
+            Close(f);
+            f = Start();   // the counts are kept, shown at start and added to
+            Assert.Equal(new[] { "1", "1", "2", "50 % " }, new[] { Text(f, "textBox_MemTrue"), Text(f, "textBox_MemFalse"), Text(f, "textBox_allanswer"), Text(f, "textBox_MemResult") });
+            Search(f, "abandon");
+            Click(f, "button_true_Click");
+            Assert.Equal("2|1", Scalar("../setting.NDIC", "SELECT trueAnswer || '|' || falseAnswer FROM FlashMem WHERE rowid=1"));
             Click(f, "button_result_Click");
             Assert.Equal("0|0", Scalar("../setting.NDIC", "SELECT trueAnswer || '|' || falseAnswer FROM FlashMem WHERE rowid=1"));
             Assert.Empty(Get<ComboBox>(f, "comboBox_falseA").Items);
