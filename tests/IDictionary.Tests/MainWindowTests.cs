@@ -269,7 +269,8 @@ public class MainWindowTests : IDisposable
     {
         Ui(() =>
         {
-            string pic = Path.GetTempPath() + "keen.png";
+            // alone in its folder: Mono's file dialog makes thumbnails of the images it lists, and closing it while it does deadlocks
+            string pic = Directory.CreateDirectory(Path.GetTempPath() + "pic-" + Guid.NewGuid()).FullName + "/keen.png";
             new Bitmap(4, 4).Save(pic);
             f = Start();
             Get<OpenFileDialog>(f, "openFileDialog2").FileName = pic;
