@@ -850,7 +850,7 @@ namespace Dictionary
             try
             {
                 select_index = 1;
-                DAL.select_1 = back_memory[i_index_x + index_i + 1];
+                DAL.select_1 = back_memory[i_index_x + index_i + 1] ?? DAL.select_1;
 
                 index_i += 1;
                 if (i_index_x + index_i == i_index)

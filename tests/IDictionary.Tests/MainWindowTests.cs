@@ -131,6 +131,7 @@ public class MainWindowTests : IDisposable
             walk("button2_Click", "keen");
             walk("button1_Click", "tact");
             walk("button1_Click", "contact");
+            walk("button1_Click", "contact");   // past the newest: the word stays
             pick(2);   // jealous: Back starts again from the newest
             walk("button2_Click", "contact");
             Click(f, "button4_Click"); Pump(500);
