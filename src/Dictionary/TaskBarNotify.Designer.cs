@@ -801,7 +801,7 @@ namespace Dictionary
 
 		private void timer_MeanTime_Tick(object sender, System.EventArgs e) {
 			this.richTextBox_ef.Text = DAL.Task_wordEF;
-			Task_NumInter = DAL.Task_Num;
+			Task_NumInter = DAL.Task_Num - 1;
 			this.timer_MeanTime.Enabled = false;
 			this.button_Next.Enabled = true;
 			this.button_Priew.Enabled = true;

@@ -82,8 +82,10 @@ public class WordShowTests : IDisposable
         {
             f = Start();
             Options(f, "checkBox_TaskNotify", "checkBox_TextEn");
+            new IniFile(Dir + "/setting.ini").IniWriteValue("Word_Show", "Show_SysMeanTime", "1");
             Show(f, 2, () => "");
             TaskBarNotify p = Popup();
+            WaitFor(() => Text(p, "richTextBox_ef") == "مشتاق");   // the meaning a second later
             Click(p, "button_Priew_Click");
             Assert.Equal("1 - abandon", Text(p, "textBox_En"));
             Click(p, "button_Next_Click");
@@ -100,6 +102,7 @@ public class WordShowTests : IDisposable
             Assert.Equal(Get<Panel>(p, "panel_Main").BackColor.ToArgb().ToString(), ini.IniReadValue("Word_Show_Fonts", "Back_ColorName_1"));
             Click(p, "label_spik_Click");
             Assert.Equal("3 - jealous", Text(Popup(), "textBox_En"));
+            WaitFor(() => Text(Popup(), "richTextBox_ef") == "حسود");
             Click(Popup(), "textBox_En_Click");
             Pump(500);
             Assert.Equal("jealous", Text(f, "richTextBox_EN"));
