@@ -57,7 +57,7 @@ static class App
         Set(DAL, "One_InstanceOptionForm", 0);
         Set(DAL, "Sys_Tray", 0);
         Form1.Exit_Num = 0;
-        // no startup entry: Form1 shows no splash thread beside the tests' (Mono's windows want one thread)
+        // no Run key: Form1 shows no splash thread beside the tests' (Mono's windows want one thread)
         Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\Microsoft\Windows\CurrentVersion\Run", false);
     }
 

@@ -146,6 +146,7 @@ public class WordShowTests : IDisposable
         {
             Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");   // Windows has it, Mono not
             f = Start();
+            Assert.NotNull(Get<System.Threading.Thread>(f, "SplashS"));   // no entry yet: a plain start shows the splash
             Options(f, "checkBox_Random", "checkBox_Startup");
             Close(f);
             f = Start();

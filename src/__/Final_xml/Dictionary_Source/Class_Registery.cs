@@ -11,7 +11,7 @@ namespace Dictionary
         public bool REGISTERY_SK_Exist(string SK_Path)
         {
             bool OK_No = true;
-            RegistryKey rk = Registry.ClassesRoot.OpenSubKey(SK_Path, true);
+            RegistryKey rk = Registry.ClassesRoot.OpenSubKey(SK_Path);
             if (rk == null)
             {
                 OK_No = false;
@@ -71,9 +71,10 @@ namespace Dictionary
         public string REGISTERY_GET_ClassesRoot(string SK_Path, string ValueName)
         {
             string RES;
-            RegistryKey rkSK = Registry.ClassesRoot.OpenSubKey(SK_Path, true);
+            RegistryKey rkSK = Registry.ClassesRoot.OpenSubKey(SK_Path);
+            if (rkSK == null) { return ""; }
             rkSK.GetValue(ValueName, "").ToString();
-            RES = rkSK.GetValue(ValueName).ToString();
+            RES = rkSK.GetValue(ValueName, "").ToString();
             rkSK.Close();
             return RES;
         }
@@ -120,7 +121,7 @@ namespace Dictionary
         public string WIN_STARTUP_GET1(string ValueName)
         {
             RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            string RES = rk.GetValue(ValueName).ToString();
+            string RES = rk.GetValue(ValueName, "").ToString();
             return RES;
         }
 
@@ -131,7 +132,7 @@ namespace Dictionary
         public string WIN_STARTUP_GET2(string ValueName)
         {
             RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            string RES = rk.GetValue(ValueName).ToString();
+            string RES = rk.GetValue(ValueName, "").ToString();
             return RES;
         }
 
