@@ -18,7 +18,7 @@ namespace Dictionary
         }
         int GetOSArchitecture()
         {
-            string pa =
+            string pa = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432") ??
                    Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
 
             return ((string.IsNullOrEmpty(pa) || string.Compare(pa, 0, "x86", 0, 3, true) == 0) ? 32 : 64);
@@ -58,7 +58,7 @@ namespace Dictionary
         }
         static int GetOSArchitecture2()
         {
-            string pa =
+            string pa = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432") ??
                    Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
 
             return ((string.IsNullOrEmpty(pa) || string.Compare(pa, 0, "x86", 0, 3, true) == 0) ? 32 : 64);
