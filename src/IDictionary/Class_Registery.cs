@@ -73,7 +73,6 @@ namespace Dictionary
             string RES;
             RegistryKey rkSK = Registry.ClassesRoot.OpenSubKey(SK_Path);
             if (rkSK == null) { return ""; }
-            rkSK.GetValue(ValueName, "").ToString();
             RES = rkSK.GetValue(ValueName, "").ToString();
             rkSK.Close();
             return RES;
