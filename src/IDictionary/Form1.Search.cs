@@ -444,7 +444,7 @@ namespace Dictionary
                 string Name = richTextBox_EN.Font.Name;
                 string Size = richTextBox_EN.Font.Size.ToString();
                 string Style = richTextBox_EN.Font.Style.ToString();
-                string Palette = richTextBox_EN.ForeColor.Name.ToString();
+                string Palette = richTextBox_EN.ForeColor.Name;
                 ini.IniWriteValue("Word_Show_Fonts", "FONT1_VALUE", Name);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT1_SIZE", Size);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT1_Style", Style);
@@ -457,7 +457,7 @@ namespace Dictionary
                 string Name = textBox_syn.Font.Name;
                 string Size = textBox_syn.Font.Size.ToString();
                 string Style = textBox_syn.Font.Style.ToString();
-                string Palette = textBox_syn.ForeColor.Name.ToString();
+                string Palette = textBox_syn.ForeColor.Name;
                 ini.IniWriteValue("Word_Show_Fonts", "FONT2_VALUE", Name);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT2_SIZE", Size);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT2_Style", Style);
@@ -470,7 +470,7 @@ namespace Dictionary
                 string Name = richTextBox_Fa.Font.Name;
                 string Size = richTextBox_Fa.Font.Size.ToString();
                 string Style = richTextBox_Fa.Font.Style.ToString();
-                string Palette = richTextBox_Fa.ForeColor.Name.ToString();
+                string Palette = richTextBox_Fa.ForeColor.Name;
                 ini.IniWriteValue("Word_Show_Fonts", "FONT3_VALUE", Name);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT3_SIZE", Size);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT3_Style", Style);
@@ -483,7 +483,7 @@ namespace Dictionary
                 string Name = dataGridView1.DefaultCellStyle.Font.Name;
                 string Size = dataGridView1.DefaultCellStyle.Font.Size.ToString();
                 string Style = dataGridView1.DefaultCellStyle.Font.Style.ToString();
-                string Palette = dataGridView1.ForeColor.Name.ToString();
+                string Palette = dataGridView1.ForeColor.Name;
                 ini.IniWriteValue("Word_Show_Fonts", "FONT4_VALUE", Name);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT4_SIZE", Size);
                 ini.IniWriteValue("Word_Show_Fonts", "FONT4_Style", Style);
@@ -520,8 +520,7 @@ namespace Dictionary
                 }
                     if (select_index == 1)
                     {
-                        string select_q_2 = "SELECT wordID,ENword,FAword,synon,pronun,Sound,Example,Exmean,Reading,Rmean,Photo,PhotoName FROM words WHERE wordID = @wordID";
-                        select_q2 = select_q_2;
+                        select_q2 = "SELECT wordID,ENword,FAword,synon,pronun,Sound,Example,Exmean,Reading,Rmean,Photo,PhotoName FROM words WHERE wordID = @wordID";
                     }
                     if (select_index == 0)
                     {
@@ -661,13 +660,13 @@ namespace Dictionary
                                 if (n > -1)
                                 {
                                     richTextBox_Example.Select(n, EN_Search.Length);
-                                    richTextBox_Example.SelectionFont = new Font("Tahoma", float.Parse("10"), FontStyle.Bold);
+                                    richTextBox_Example.SelectionFont = new Font("Tahoma", 10, FontStyle.Bold);
                                     richTextBox_Example.SelectionColor = Color.SteelBlue;
                                 }
                                 if (n2 > -1)
                                 {
                                     richTextBox_Reading.Select(n2, EN_Search.Length);
-                                    richTextBox_Reading.SelectionFont = new Font("Tahoma", float.Parse("10"), FontStyle.Bold);
+                                    richTextBox_Reading.SelectionFont = new Font("Tahoma", 10, FontStyle.Bold);
                                     richTextBox_Reading.SelectionColor = Color.DarkGoldenrod;
                                 }
                             }
@@ -792,9 +791,6 @@ namespace Dictionary
                 MyConn.Close();
             }
             catch (Exception) { }
-            finally
-            {
-            }
         } 
         #endregion
         //---------------------------------------------------------
