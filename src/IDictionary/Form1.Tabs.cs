@@ -290,10 +290,10 @@ namespace Dictionary
                     SQLiteCommand sc = new SQLiteCommand();
                     sc.CommandText = "UPDATE dic_setting SET set_id=@p0,set_dic=@p1 WHERE set_id=@w1";
                     sc.Parameters.Clear();
-                    sc.Parameters.AddWithValue("@p0", (id_.ToString()));
+                    sc.Parameters.AddWithValue("@p0", id_.ToString());
                     sc.Parameters.AddWithValue("@p1", _dic_sel);
-                    sc.Parameters.AddWithValue("@w1", (id_.ToString()));
-                    sc.Connection = null; sc.Connection = cn;
+                    sc.Parameters.AddWithValue("@w1", id_.ToString());
+                    sc.Connection = cn;
                     cn.Open();
                     sc.ExecuteNonQuery();
                     cn.Close();
@@ -458,7 +458,7 @@ namespace Dictionary
                     richTextBox_EN.ForeColor = Color.Red;
                     richTextBox_EN.Font = new Font("Arial", 20);
                     timer_sound.Enabled = false;
-                    int LengthSP = Convert.ToInt32(_sp_word.Length);
+                    int LengthSP = _sp_word.Length;
                     timer_sound.Interval = LengthSP * 90;
                 }
                 new System.Threading.Thread(delegate()
@@ -545,14 +545,13 @@ namespace Dictionary
                     timer_animation.Interval = DAL.Word_ShowTime * 60000;
                     if (ini.IniReadValue("Word_Show", "Show_Second") == "true") { timer_animation.Interval = DAL.Word_ShowTime * 10000; }
 
-                    int int_row_count = Convert.ToInt32(row_count); //row_count
                     if (ini.IniReadValue("Word_Show", "Show_Random") == "true")
                     {
                         int Num = DAL.Word_Count1;
                         try
                         {
 
-                            for (int ttt = DAL.Word_Count2 - DAL.Word_Count1, i = 0; i < ttt; i++)
+                            for (int word_range = DAL.Word_Count2 - DAL.Word_Count1, i = 0; i < word_range; i++)
                             {
                                 Num = rnd.Next(DAL.Word_Count1, DAL.Word_Count2 + 1);
                                 while (n.Contains(Num)) Num = rnd.Next(DAL.Word_Count1, DAL.Word_Count2 + 1);
@@ -750,8 +749,6 @@ namespace Dictionary
 
             Show_EN = DAL.Word_Count1;
             Show_FA = DAL.Word_Count1;
-
-            int t = timer_animation.Interval;
         }
         private void label8_Click_1(object sender, EventArgs e)
         {
@@ -804,8 +801,6 @@ namespace Dictionary
             {
                 comboBox2.Items.Clear();
                 DirectoryInfo dinfo = new DirectoryInfo(Application.StartupPath + @"/Dictionaries");
-
-                DirectoryInfo[] Dirs = dinfo.GetDirectories();
 
                 FileInfo[] Files = dinfo.GetFiles();
                 foreach (FileInfo file in Files)
