@@ -819,8 +819,8 @@ namespace Dictionary
                 }
                 else
                 {
-                    Random _gg = new Random();                     // تصویر آمدن های زنگ خورده
-                    string t = _gg.Next(1, 4).ToString();
+                    Random _random = new Random();                     // تصویر آمدن های زنگ خورده
+                    string t = _random.Next(1, 4).ToString();
 
                     Image _pic1_1 = Image.FromFile(Application.StartupPath + "/other/" + t + ".gif");
                     pictureBox_flash.Image = _pic1_1;
@@ -887,8 +887,8 @@ namespace Dictionary
                 }
                 else
                 {
-                    Random _gg = new Random();                     // تصویر آمدن های زنگ خورده
-                    string t = _gg.Next(4, 8).ToString();
+                    Random _random = new Random();                     // تصویر آمدن های زنگ خورده
+                    string t = _random.Next(4, 8).ToString();
 
                     Image _pic2 = Image.FromFile(Application.StartupPath + "/other/" + t + ".gif");
                     pictureBox_flash.Image = _pic2;
@@ -1014,26 +1014,26 @@ namespace Dictionary
                 {
                     // Read Flash Memory _____________
                     conn.Open();
-                    string insertQuery = "SELECT allAnswer,trueAnswer,falseAnswer FROM FlashMem WHERE rowid='1'";
-                    SQLiteCommand insertCommand = new SQLiteCommand(insertQuery, conn);
-                    SQLiteDataReader _SQL_2 = insertCommand.ExecuteReader();
+                    string selectQuery = "SELECT allAnswer,trueAnswer,falseAnswer FROM FlashMem WHERE rowid='1'";
+                    SQLiteCommand selectCommand = new SQLiteCommand(selectQuery, conn);
+                    SQLiteDataReader rdr = selectCommand.ExecuteReader();
 
-                    if (_SQL_2.Read())
+                    if (rdr.Read())
                     {
-                        textBox_MemTrue.Text = _SQL_2["trueAnswer"].ToString();
-                        textBox_MemFalse.Text = _SQL_2["falseAnswer"].ToString();
+                        textBox_MemTrue.Text = rdr["trueAnswer"].ToString();
+                        textBox_MemFalse.Text = rdr["falseAnswer"].ToString();
                         trueAnswer = Convert.ToInt32(textBox_MemTrue.Text);
                         falseAnswer = Convert.ToInt32(textBox_MemFalse.Text);
 
                     }
-                    _SQL_2.Close();
+                    rdr.Close();
                     conn.Close();
 
 
                     textBox_allanswer.Text = (Convert.ToDouble(textBox_MemTrue.Text) + Convert.ToDouble(textBox_MemFalse.Text)).ToString();
 
                     double _flashAns = Convert.ToDouble(textBox_MemTrue.Text) / Convert.ToDouble(textBox_allanswer.Text);
-                    textBox_MemResult.Text = ((_flashAns) * 100).ToString() + " % ";
+                    textBox_MemResult.Text = (_flashAns * 100).ToString() + " % ";
                 }
                 catch (Exception)
                 {
@@ -1065,7 +1065,6 @@ namespace Dictionary
                     command.Parameters.AddWithValue("@p0", trueAnswer.ToString());
                     command.Parameters.AddWithValue("@p1", falseAnswer.ToString());
                     command.Parameters.AddWithValue("@w1", "1");
-                    command.Connection = null;
                     command.Connection = conn;
                     conn.Open();
                     command.ExecuteNonQuery();
