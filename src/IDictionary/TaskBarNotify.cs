@@ -402,7 +402,7 @@ namespace Dictionary
 				}
 				this.textBox_En.Text = DAL.Task_wordEN;
 				SpellTextMem = this.textBox_En.Text;
-				SpleelText = SpellTextMem.Split('-');
+				SpellText = SpellTextMem.Split('-');
 				this.Text = DAL.DictinaryName_inTaskbar;
 				try {
 
@@ -624,7 +624,7 @@ namespace Dictionary
 				Name_En = this.textBox_En.Font.Name;
 				Size_En = this.textBox_En.Font.Size.ToString();
 				Style_En = this.textBox_En.Font.Style.ToString();
-				Color_En = this.textBox_En.ForeColor.Name.ToString();
+				Color_En = this.textBox_En.ForeColor.Name;
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_VALUE_T1", Name_En);
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_SIZE_T1", Size_En);
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_Style_T1", Style_En);
@@ -640,17 +640,17 @@ namespace Dictionary
 				Name_Fa = this.richTextBox_ef.Font.Name;
 				Size_Fa = this.richTextBox_ef.Font.Size.ToString();
 				Style_Fa = this.richTextBox_ef.Font.Style.ToString();
-				Color_Fa = this.richTextBox_ef.ForeColor.Name.ToString();
+				Color_Fa = this.richTextBox_ef.ForeColor.Name;
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_VALUE_T2", Name_Fa);
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_SIZE_T2", Size_Fa);
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_Style_T2", Style_Fa);
 				ini.IniWriteValue("Word_Show_Fonts", "FONT_Color_T2", Color_Fa);
 			} catch (Exception) {
 			}
-			int BackCoolrColor1;
+			int BackColor1;
 			try {
-				BackCoolrColor1 = this.panel_Main.BackColor.ToArgb();
-				ini.IniWriteValue("Word_Show_Fonts", "Back_ColorName_1", BackCoolrColor1.ToString());
+				BackColor1 = this.panel_Main.BackColor.ToArgb();
+				ini.IniWriteValue("Word_Show_Fonts", "Back_ColorName_1", BackColor1.ToString());
 			} catch (Exception) {
 			}
 		}
@@ -686,7 +686,7 @@ namespace Dictionary
 				SpellTextMem = DAL.Task_Word[Task_NumInter];
 				if (DAL.Task_Word[Task_NumInter] == "" || DAL.Task_Word[Task_NumInter] == null) {
 					this.textBox_En.Text = " ? ";
-					this.richTextBox_ef.Text = "کلمه ای موجود نیست"; ;
+					this.richTextBox_ef.Text = "کلمه ای موجود نیست";
 				}
 			} catch (Exception) {
 			}
@@ -705,7 +705,7 @@ namespace Dictionary
 				SpellTextMem = DAL.Task_Word[Task_NumInter];
 				if (DAL.Task_Word[Task_NumInter] == "" || DAL.Task_Word[Task_NumInter] == null) {
 					this.textBox_En.Text = " ? ";
-					this.richTextBox_ef.Text = "کلمه ای موجود نیست"; ;
+					this.richTextBox_ef.Text = "کلمه ای موجود نیست";
 				}
 			} catch (Exception) {
 			}
@@ -723,7 +723,7 @@ namespace Dictionary
 				DAL._panel_show = 0;
 			}
 		}
-		string[] SpleelText;
+		string[] SpellText;
 
 		string SpellTextMem = null;
 		private void textBox_En_Click(object sender, System.EventArgs e) {
@@ -809,9 +809,9 @@ namespace Dictionary
 		int index_Text = 0;
 		private void timer_Text_Tick(object sender, System.EventArgs e) {
 			try {
-				this.textBox_En.Text = SpleelText[1].Substring(0, index_Text) + "_";
+				this.textBox_En.Text = SpellText[1].Substring(0, index_Text) + "_";
 				index_Text += 1;
-				if (index_Text == SpleelText[1].Length + 1) {
+				if (index_Text == SpellText[1].Length + 1) {
 					index_Text = 0;
 					this.timer_Run.Stop();
 					this.timer_Run.Enabled = false;
@@ -839,7 +839,7 @@ namespace Dictionary
 					if (Convert.ToInt32(ini.IniReadValue("Word_Show", "TimerTextSpeed")) == 0 || ini.IniReadValue("Word_Show", "TimerTextEn") == "false") {
 						this.timer_Text.Interval = 400;
 					}
-					SpleelText = SpellTextMem.Split('-');
+					SpellText = SpellTextMem.Split('-');
 					this.timer_Text.Enabled = true;
 					timer_Text.Start();
 				}
