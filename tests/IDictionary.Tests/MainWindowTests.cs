@@ -7,7 +7,7 @@ using Dictionary;
 using Xunit;
 using static App;
 
-// Issue 2: the main window's jobs, each from Form1 as Program.Main makes it, on words put in the dictionary here
+// The main window's jobs, each from Form1 as Program.Main makes it, on words put in the dictionary here
 [Collection("ui")]
 public class MainWindowTests : IDisposable
 {

@@ -5,7 +5,7 @@ using Dictionary;
 using Xunit;
 using static App;
 
-// Issue 6: a press plays the word's file once, or speaks the word once
+// A press plays the word's file once, or speaks the word once
 [Collection("ui")]
 public class SoundTests : IDisposable
 {

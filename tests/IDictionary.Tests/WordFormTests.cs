@@ -6,7 +6,7 @@ using Dictionary;
 using Xunit;
 using static App;
 
-// Issues 3 and 5: adding and editing words (Form2), new dictionaries (CREATE_DIC) and their backup
+// Adding and editing words (Form2), new dictionaries (CREATE_DIC) and their backup
 [Collection("ui")]
 public class WordFormTests : IDisposable
 {

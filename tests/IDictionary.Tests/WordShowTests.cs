@@ -8,7 +8,7 @@ using Microsoft.Win32;
 using Xunit;
 using static App;
 
-// Issue 4: the options (Form3) and the word show they drive
+// The options (Form3) and the word show they drive
 [Collection("ui")]
 public class WordShowTests : IDisposable
 {
