@@ -365,7 +365,7 @@ namespace Dictionary
             comboBox2.Text = "Select Dictionary ...";
             ShowAll_Dictionaries();
 
-            foreach (String it in comboBox1.Items)
+            foreach (String it in comboBox2.Items)
             {
                 if (dictionary_change == it)
                 {
