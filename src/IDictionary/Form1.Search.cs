@@ -683,6 +683,7 @@ namespace Dictionary
             }
             catch (Exception ex)
             {
+                MyConn.Close();
                 MessageBox.Show(ex.ToString(), "خطا");
             }
         }

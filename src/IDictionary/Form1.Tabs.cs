@@ -270,6 +270,7 @@ namespace Dictionary
                 }
                 catch (Exception)
                 {
+                    conn.Close();
                 }
             }
             catch (Exception) { }
@@ -284,10 +285,10 @@ namespace Dictionary
                 if (dictinary_change_Key == 0) { id_ = 1; }
                 else if (dictinary_change_Key == 1) { id_ = 2; }
 
+                SQLiteConnection cn = new SQLiteConnection(conn);
+                SQLiteCommand sc = new SQLiteCommand();
                 try
                 {
-                    SQLiteConnection cn = new SQLiteConnection(conn);
-                    SQLiteCommand sc = new SQLiteCommand();
                     sc.CommandText = "UPDATE dic_setting SET set_id=@p0,set_dic=@p1 WHERE set_id=@w1";
                     sc.Parameters.Clear();
                     sc.Parameters.AddWithValue("@p0", id_.ToString());
@@ -301,6 +302,7 @@ namespace Dictionary
                 }
                 catch (Exception)
                 {
+                    sc.Dispose(); cn.Dispose();
                 }
             }
             catch (Exception) { }
