@@ -170,6 +170,7 @@ namespace Dictionary
         }
         catch (Exception)
         {
+            Output(new DataTable());
         }
     }
     catch (Exception)

@@ -155,6 +155,11 @@ public class MainWindowTests : IDisposable
             f = Start();
             Assert.Equal("IDictionary V7.7 : Computer-Dictionary", f.Text);
             Assert.Equal("byte", Text(f, "richTextBox_EN"));
+            Close(f);
+            File.Delete(Dir + "/Dictionaries/504 Essential Words.NDIC");   // the default, loaded first, is gone
+            Set(App.DAL, "_dictionary_selecting", "504 Essential Words.NDIC");   // as a new process starts
+            f = Start();
+            Assert.Equal("byte", Text(f, "richTextBox_EN"));
         });
     }
 
