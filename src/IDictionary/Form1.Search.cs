@@ -590,7 +590,7 @@ namespace Dictionary
                         //------------------------_
                         try
                         {
-                            pictureBox_flash.Image = null;
+                            using (pictureBox_flash.Image) pictureBox_flash.Image = null;
                             timer_flash.Enabled = false;
                             timer_flash.Stop();
                         }
@@ -610,7 +610,7 @@ namespace Dictionary
                                     try
                                     {
                                         Image im_complete1 = Image.FromFile(Application.StartupPath + "/other/alreadyTrue.png");
-                                        pictureBox_flash.Image = im_complete1;
+                                        using (pictureBox_flash.Image) pictureBox_flash.Image = im_complete1;
                                         textBox_REStext.Text = "قبلا پاسخ صحیح داده شده است";
                                         button_false.Enabled = false;
                                         button_true.Enabled = false;

@@ -814,7 +814,7 @@ namespace Dictionary
                 {
                     richTextBox_flash_fa.Text = "کلمه ای موجود نیست";
                     Image _pic1_1 = Image.FromFile(Application.StartupPath + "/other/empty.gif");
-                    pictureBox_flash.Image = _pic1_1;
+                    using (pictureBox_flash.Image) pictureBox_flash.Image = _pic1_1;
 
                 }
                 else
@@ -823,7 +823,7 @@ namespace Dictionary
                     string t = _random.Next(1, 4).ToString();
 
                     Image _pic1_1 = Image.FromFile(Application.StartupPath + "/other/" + t + ".gif");
-                    pictureBox_flash.Image = _pic1_1;
+                    using (pictureBox_flash.Image) pictureBox_flash.Image = _pic1_1;
                 }
 
                 button_false.Enabled = false;
@@ -834,6 +834,7 @@ namespace Dictionary
 
                 flashMemory_Get();
 
+                if (TrueAnswerINDEX == TrueAnswerAll.Length) { Array.Resize(ref TrueAnswerAll, TrueAnswerAll.Length * 2); }
                 TrueAnswerAll[TrueAnswerINDEX] = textBox_flash_en.Text; //سیو کردن پاسخهای درست در تاریخچه
                 TrueAnswerINDEX += 1;
 
@@ -882,7 +883,7 @@ namespace Dictionary
                 {
                     richTextBox_flash_fa.Text = "کلمه ای موجود نیست";
                     Image _pic2 = Image.FromFile(Application.StartupPath + "/other/empty.gif");
-                    pictureBox_flash.Image = _pic2;
+                    using (pictureBox_flash.Image) pictureBox_flash.Image = _pic2;
 
                 }
                 else
@@ -891,7 +892,7 @@ namespace Dictionary
                     string t = _random.Next(4, 8).ToString();
 
                     Image _pic2 = Image.FromFile(Application.StartupPath + "/other/" + t + ".gif");
-                    pictureBox_flash.Image = _pic2;
+                    using (pictureBox_flash.Image) pictureBox_flash.Image = _pic2;
                 }
 
 
@@ -919,7 +920,7 @@ namespace Dictionary
         {
             try
             {
-                pictureBox_flash.Image = null;
+                using (pictureBox_flash.Image) pictureBox_flash.Image = null;
                 timer_flash.Enabled = false;
                 timer_flash.Stop();
             }
@@ -1032,7 +1033,7 @@ namespace Dictionary
 
                     textBox_allanswer.Text = (Convert.ToDouble(textBox_MemTrue.Text) + Convert.ToDouble(textBox_MemFalse.Text)).ToString();
 
-                    double _flashAns = Convert.ToDouble(textBox_MemTrue.Text) / Convert.ToDouble(textBox_allanswer.Text);
+                    double _flashAns = Convert.ToDouble(textBox_MemTrue.Text) / Math.Max(1, Convert.ToDouble(textBox_allanswer.Text));
                     textBox_MemResult.Text = (_flashAns * 100).ToString() + " % ";
                 }
                 catch (Exception)
@@ -1074,9 +1075,9 @@ namespace Dictionary
 
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message, "خطا");
                 }
 
 

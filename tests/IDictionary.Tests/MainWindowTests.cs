@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Dictionary;
 using Xunit;
@@ -264,9 +266,23 @@ public class MainWindowTests : IDisposable
             Search(f, "abandon");
             Click(f, "button_true_Click");
             Assert.Equal("2|1", Scalar("../setting.NDIC", "SELECT trueAnswer || '|' || falseAnswer FROM FlashMem WHERE rowid=1"));
+            Image gif = Get<PictureBox>(f, "pictureBox_flash").Image;
+            Search(f, "jealous");
+            Assert.Throws<ArgumentException>(() => gif.Width);   // the answer's picture is let go
+            Click(f, "button_false_Click");
+            Search(f, "abandon");
+            for (int i = 0; i < 200; i++) typeof(Form1).GetMethod("button_true_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+            Search(f, "jealous");
+            Click(f, "button_true_Click");   // past 200 right answers, still taken off the wrong ones
+            Assert.Empty(Get<ComboBox>(f, "comboBox_falseA").Items);
             Click(f, "button_result_Click");
             Assert.Equal("0|0", Scalar("../setting.NDIC", "SELECT trueAnswer || '|' || falseAnswer FROM FlashMem WHERE rowid=1"));
             Assert.Empty(Get<ComboBox>(f, "comboBox_falseA").Items);
+            Assert.Equal("0 % ", Text(f, "textBox_MemResult"));
+            Sql("../setting.NDIC", "CREATE TRIGGER ro BEFORE UPDATE ON FlashMem BEGIN SELECT RAISE(ABORT, 'setting.NDIC is read-only'); END");
+            var said = AnswerDialogs();
+            Click(f, "button_true_Click");
+            Assert.Contains(said, s => s.Contains("setting.NDIC is read-only"));
         });
     }
 
