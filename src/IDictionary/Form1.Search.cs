@@ -557,8 +557,8 @@ namespace Dictionary
                     try
                     {
                         Image im_not = Image.FromFile(Application.StartupPath + "/other/not.png");
-                        pictureBox2.BackgroundImage = im_not;
-                        pictureBox_MainTab.BackgroundImage = null;
+                        using (pictureBox2.BackgroundImage) pictureBox2.BackgroundImage = im_not;
+                        using (pictureBox_MainTab.BackgroundImage) pictureBox_MainTab.BackgroundImage = null;
                         pictureBox_mediaPic.BackgroundImage = null;
                     }
                     catch (Exception) { }
@@ -647,7 +647,7 @@ namespace Dictionary
                         try
                         {
                             Image im_complete = Image.FromFile(Application.StartupPath + "/other/ok.png");
-                            pictureBox2.BackgroundImage = im_complete;
+                            using (pictureBox2.BackgroundImage) pictureBox2.BackgroundImage = im_complete;
                             string EN_Search = rdr["ENword"].ToString();
 
                             // new ----------

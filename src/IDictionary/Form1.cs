@@ -99,7 +99,7 @@ namespace Dictionary
                     {
                         string[] _File = files[j].Name.Split('.'); //جدا کردن نام و پسوند فایل
 
-                        if (_File[0].ToLower() == DAL.Auto_TallafozName.ToLower() && (_File[1] == "png" || _File[1] == "gif" || _File[1] == "jpg" || _File[1] == "bmp" || _File[1] == "ico" || _File[1] == "jpeg" || _File[1] == "PNG" || _File[1] == "GIF" || _File[1] == "JPG" || _File[1] == "BMP" || _File[1] == "ICO" || _File[1] == "GPEG"))
+                        if (_File[0].ToLower() == DAL.Auto_TallafozName.ToLower() && (_File[1] == "png" || _File[1] == "gif" || _File[1] == "jpg" || _File[1] == "bmp" || _File[1] == "ico" || _File[1] == "jpeg" || _File[1] == "PNG" || _File[1] == "GIF" || _File[1] == "JPG" || _File[1] == "BMP" || _File[1] == "ICO" || _File[1] == "JPEG"))
                         {
                             //پخش فایلهای تصویری فعلی -----------
                             try

@@ -74,11 +74,16 @@ public class MainWindowTests : IDisposable
         Ui(() =>
         {
             new Bitmap(4, 4).Save(Dir + "/Photos/Jealous.png");
+            new Bitmap(4, 4).Save(Dir + "/Photos/Abandon.JPEG");
             f = Start();
             Search(f, "jeal");
-            Assert.NotNull(Get<PictureBox>(f, "pictureBox_mediaPic").BackgroundImage);
+            Image shown = Get<PictureBox>(f, "pictureBox_mediaPic").BackgroundImage;
+            Assert.NotNull(shown);
             Search(f, "keen");
             Assert.Null(Get<PictureBox>(f, "pictureBox_mediaPic").BackgroundImage);
+            Assert.Throws<ArgumentException>(() => shown.Width);   // the picture left behind is let go
+            Search(f, "aband");
+            Assert.NotNull(Get<PictureBox>(f, "pictureBox_mediaPic").BackgroundImage);
         });
     }
 
