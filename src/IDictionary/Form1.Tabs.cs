@@ -862,6 +862,7 @@ namespace Dictionary
             try
             {
                 int count_F = 0;
+                string error = "";
                 openFileDialog2.Filter = "Media Files (*.avi;*.wma;*.wav;*.mp3)|*.mpg;*.avi;*.wma;*.mov;*.wav;*.mp2;*.mp3|All Files|*.*";
                 openFileDialog2.InitialDirectory = @"C:\";
                 openFileDialog2.Title = "فایل های صوتی را انتخاب نمایید";
@@ -882,9 +883,10 @@ namespace Dictionary
                                 count_F += 1;
                                 File.Copy(Files[i], Application.StartupPath + @"/Sounds/" + Files_Name[i], true);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
                                 count_F -= 1;
+                                error = ex.Message;
                             }
 
                             progressBar_Backup.Value = i + 1;
@@ -894,8 +896,9 @@ namespace Dictionary
                         System.Threading.Thread.Sleep(300);
                         this.Cursor = Cursors.Default;
                         textBox_FILEcount.Text = "تعداد فایلهای وارد شده  :  " + count_F;
-                        if (Files_Name.Length == 1) { MessageBox.Show("فایل صوتی جدید با موفقیت وارد برنامه شد", "پیغام"); }
-                        if (Files_Name.Length >= 2) { MessageBox.Show("فایل های صوتی جدید با موفقیت وارد برنامه شدند", "پیغام"); }
+                        if (error != "") { MessageBox.Show(error, "خطا"); }
+                        if (count_F == 1) { MessageBox.Show("فایل صوتی جدید با موفقیت وارد برنامه شد", "پیغام"); }
+                        if (count_F >= 2) { MessageBox.Show("فایل های صوتی جدید با موفقیت وارد برنامه شدند", "پیغام"); }
                         progressBar_Backup.Visible = false;
                         progressBar_Backup.Value = 0;
                         textBox_FILEcount.Text = "";

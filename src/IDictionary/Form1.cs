@@ -310,6 +310,7 @@ namespace Dictionary
             try
             {
                 int _renewal_size = 0;                                         // برای محاسبه تعداد فایلهای وارد شده
+                string error = "";
 
 
                 // می توانید بیش از یک فایل را انتخاب نمایید
@@ -339,9 +340,10 @@ namespace Dictionary
 
                                 System.IO.File.Copy(SFname[i], Application.StartupPath + "/Photos/" + SafeFname[i], true);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
                                 _renewal_size -= 1;
+                                error = ex.Message;
                             }
 
                             //----------------------
@@ -356,12 +358,13 @@ namespace Dictionary
 
                         textBox_FILEcount.Text = "تعداد فایلهای وارد شده  :  " + _renewal_size;
 
-                        if (SafeFname.Length == 1)
+                        if (error != "") { MessageBox.Show(error, "خطا"); }
+                        if (_renewal_size == 1)
                         {
                             MessageBox.Show("فایل تصویری جدید با موفقیت وارد برنامه شد", "پیغام");
                         }
 
-                        if (SafeFname.Length >= 2)
+                        if (_renewal_size >= 2)
                         {
                             MessageBox.Show("فایل های تصویری جدید با موفقیت وارد برنامه شدند", "پیغام");
                         }
@@ -407,6 +410,7 @@ namespace Dictionary
                     FileInfo[] files = dir.GetFiles();
 
                     int j = 0;
+                    string error = "";
 
                     progressBar_Backup.Maximum = files.Length;
 
@@ -417,9 +421,9 @@ namespace Dictionary
                             System.IO.File.Copy(S, SaveFoderPath + "/" + files[j].Name, true);
                             progressBar_Backup.Value = j+1;
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            error = ex.Message;
                         }
 
                         j++;
@@ -428,7 +432,8 @@ namespace Dictionary
                     this.Cursor = Cursors.Default;
                     System.Threading.Thread.Sleep(300);
 
-                    MessageBox.Show("پشتیبانگیری از تصاویر ذخیره شده با موفقیت انجام شد", "پیغام");
+                    if (error != "") { MessageBox.Show(error, "خطا"); }
+                    else { MessageBox.Show("پشتیبانگیری از تصاویر ذخیره شده با موفقیت انجام شد", "پیغام"); }
                     progressBar_Backup.Visible = false;
                     progressBar_Backup.Value = 0;
 
@@ -467,6 +472,7 @@ namespace Dictionary
                     FileInfo[] files = dir.GetFiles();
                     
                     int j = 0;
+                    string error = "";
 
                     progressBar_Backup.Maximum = files.Length;
 
@@ -477,9 +483,9 @@ namespace Dictionary
                             System.IO.File.Copy(S, SaveFoderPath + "/" + files[j].Name, true);
                             progressBar_Backup.Value = j + 1;
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            error = ex.Message;
                         }
 
                         j++;
@@ -487,7 +493,8 @@ namespace Dictionary
                     //____________________________________________________
                     this.Cursor = Cursors.Default;
 
-                    MessageBox.Show("پشتیبانگیری از فایلهای صوتی ذخیره شده با موفقیت انجام شد", "پیغام");
+                    if (error != "") { MessageBox.Show(error, "خطا"); }
+                    else { MessageBox.Show("پشتیبانگیری از فایلهای صوتی ذخیره شده با موفقیت انجام شد", "پیغام"); }
                     progressBar_Backup.Visible = false;
                     progressBar_Backup.Value = 0;
                 }
@@ -505,6 +512,7 @@ namespace Dictionary
             try
             {
                 int _renewal_size = 0;                                         // برای محاسبه تعداد فایلهای وارد شده
+                string error = "";
 
 
                 // می توانید بیش از یک فایل را انتخاب نمایید
@@ -536,9 +544,10 @@ namespace Dictionary
 
                                 System.IO.File.Copy(SFname[i], Application.StartupPath + "/Example Sounds/" + SafeFname[i], true);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
                                 _renewal_size -= 1;
+                                error = ex.Message;
                             }
 
                             //----------------------
@@ -552,12 +561,13 @@ namespace Dictionary
                         this.Cursor = Cursors.Default;
                         textBox_FILEcount.Text = "تعداد فایلهای وارد شده  :  " + _renewal_size;
 
-                        if (SafeFname.Length == 1)
+                        if (error != "") { MessageBox.Show(error, "خطا"); }
+                        if (_renewal_size == 1)
                         {
                             MessageBox.Show("فایل صوتی جدید با موفقیت وارد برنامه شد", "پیغام");
                         }
 
-                        if (SafeFname.Length >= 2)
+                        if (_renewal_size >= 2)
                         {
                             MessageBox.Show("فایل های صوتی جدید با موفقیت وارد برنامه شدند", "پیغام");
                         }

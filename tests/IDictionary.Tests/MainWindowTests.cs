@@ -311,6 +311,10 @@ public class MainWindowTests : IDisposable
             Click(f, "label_BackupPic_Click");
             Assert.Equal(File.ReadAllBytes(pic), File.ReadAllBytes(to + "/keen.png"));
             Assert.Contains("پشتیبانگیری از تصاویر ذخیره شده با موفقیت انجام شد", said);
+            said.Clear();
+            Get<FolderBrowserDialog>(f, "folderBrowserDialog_PicSound").SelectedPath = "/proc";   // no file can be made there
+            Click(f, "label_BackupPic_Click");
+            Assert.Equal(new[] { "Could not find file \"/proc/keen.png\"" }, said);
         });
     }
 
@@ -321,9 +325,13 @@ public class MainWindowTests : IDisposable
         {
             string snd = Path.GetTempPath() + "keen.wav";
             File.WriteAllText(snd, "RIFF");
+            Process.Start("ln", "-s /proc/none/keen.wav " + Dir + "/Sounds/keen.wav").WaitForExit();   // a copy there fails
             f = Start();
             Get<OpenFileDialog>(f, "openFileDialog2").FileName = snd;
-            AnswerDialogs();
+            var said = AnswerDialogs();
+            Click(f, "label_Sounds_Click");
+            Assert.Equal(new[] { "آیا مایلید فایل صوتی جدید را وارد برنامه نمایید", "Could not find file \"" + Dir + "/Sounds/keen.wav\"" }, said);
+            File.Delete(Dir + "/Sounds/keen.wav");
             Click(f, "label_Sounds_Click");
             Click(f, "label_ImExampleS_Click");
             Assert.True(File.Exists(Dir + "/Sounds/keen.wav"));
