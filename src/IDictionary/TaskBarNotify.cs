@@ -444,6 +444,8 @@ namespace Dictionary
 				this.Visible = true;
 				for (int i = (screenHeight + 54); i >= (screenHeight - 238); i -= 5) {
 					this.Location = new Point(screenWidth - 270, i);
+					this.Refresh();
+					System.Threading.Thread.Sleep(5);
 				}
 
 				try {
@@ -737,6 +739,8 @@ namespace Dictionary
 			} else {
 				this.richTextBox_ef.Text = DAL.Task_wordEF;
 				this.timer_MeanTime.Enabled = false;
+				this.button_Next.Enabled = true;
+				this.button_Priew.Enabled = true;
 			}
 		}
 

@@ -100,12 +100,22 @@ public class WordShowTests : IDisposable
             IniFile ini = new IniFile(Dir + "/setting.ini");
             Assert.Equal(Get<TextBox>(p, "textBox_En").Font.Name, ini.IniReadValue("Word_Show_Fonts", "FONT_VALUE_T1"));
             Assert.Equal(Get<Panel>(p, "panel_Main").BackColor.ToArgb().ToString(), ini.IniReadValue("Word_Show_Fonts", "Back_ColorName_1"));
+            ini.IniWriteValue("Word_Show", "TimerTextEn", "false");
+            ini.IniWriteValue("Word_Show", "Show_SysMeanTime", "5");
             Click(p, "label_spik_Click");
             Assert.Equal("3 - jealous", Text(Popup(), "textBox_En"));
-            WaitFor(() => Text(Popup(), "richTextBox_ef") == "حسود");
+            Click(Popup(), "textBox_En_Click");   // before the meaning's time: it shows at once, and next/previous work
+            Assert.Equal("حسود", Text(Popup(), "richTextBox_ef"));
+            Assert.True(Get<Button>(Popup(), "button_Next").Enabled && Get<Button>(Popup(), "button_Priew").Enabled);
             Click(Popup(), "textBox_En_Click");
             Pump(500);
             Assert.Equal("jealous", Text(f, "richTextBox_EN"));
+            var moves = new List<DateTime>();   // a popup slides in from below the screen, seen as it goes
+            var slide = new TaskBarNotify();
+            slide.LocationChanged += (s, e) => moves.Add(DateTime.Now);
+            slide.Show();
+            Assert.True((moves.Last() - moves.First()).TotalMilliseconds > 150);
+            slide.Close();
         });
     }
 
