@@ -28,7 +28,7 @@ namespace Dictionary
             DataTable dtDATA = new DataTable();
             dtDATA.Clear();
             drSQL.Fill(dtDATA);
-            _Conn.Close();
+            drSQL.Dispose(); Conn_.Dispose();
 
             return dtDATA;
         }
@@ -43,20 +43,27 @@ namespace Dictionary
 
             scmd.Parameters.AddWithValue(IDname, IDnameValue);
             _Conn.Open();
-            SQLiteDataReader SQLdataReader = scmd.ExecuteReader();
-
-            string[] str = new string[drData.Length];
-            if (SQLdataReader.Read())
+            SQLiteDataReader SQLdataReader = null;
+            try
             {
-                for (int i = 0; i < drData.Length; i++)
-                {
-                    str[i] = SQLdataReader[drData[i]].ToString();
-                }
+                SQLdataReader = scmd.ExecuteReader();
 
+                string[] str = new string[drData.Length];
+                if (SQLdataReader.Read())
+                {
+                    for (int i = 0; i < drData.Length; i++)
+                    {
+                        str[i] = SQLdataReader[drData[i]].ToString();
+                    }
+
+                }
+                return str;
             }
-            SQLdataReader.Close();
-            _Conn.Close();
-            return str;
+            finally
+            {
+                if (SQLdataReader != null) { SQLdataReader.Close(); }
+                _Conn.Close();
+            }
         }
         public void DataInsert()
         {
