@@ -30,10 +30,11 @@ namespace Dictionary
                 return;
             }
             string file = Application.StartupPath + "/Dictionaries/" + name + ".NDIC";
+            SQLiteConnection conn = new SQLiteConnection("Data Source=" + file + ";Version=3;");
+            SQLiteCommand command = new SQLiteCommand(conn);
             try
             {
-                SQLiteConnection conn = new SQLiteConnection("Data Source=" + file + ";Version=3;");
-                SQLiteCommand command = new SQLiteCommand(File.ReadAllText(Application.StartupPath + "/Data/words.sql"), conn);
+                command.CommandText = File.ReadAllText(Application.StartupPath + "/Data/words.sql");
                 conn.Open();
                 command.ExecuteNonQuery();
                 conn.Close();
@@ -45,6 +46,7 @@ namespace Dictionary
             }
             catch (Exception ex)
             {
+                command.Dispose(); conn.Dispose();
                 MessageBox.Show(ex.Message, "خطا");
             }
         }

@@ -58,10 +58,10 @@ namespace Dictionary
                 MessageBox.Show("لغت انگلیسی را وارد نمایید", "پیغام");
                 return;
             }
+            SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/Dictionaries/" + DAL._dictionary_selecting + ";Version=3;");
+            SQLiteCommand sc = new SQLiteCommand();
             try
             {
-                SQLiteConnection conn = new SQLiteConnection("Data Source=" + Application.StartupPath + "/Dictionaries/" + DAL._dictionary_selecting + ";Version=3;");
-                SQLiteCommand sc = new SQLiteCommand();
                 if (DAL.edit_num == 1)
                 {
                     sc.CommandText = "UPDATE words SET ENword=@p0,FAword=@p1,synon=@p2,pronun=@p3,Example=@p4,Exmean=@p5,Reading=@p6,Rmean=@p7,Sound=@p8,PhotoName=@p9 WHERE wordID=@w1";
@@ -92,6 +92,7 @@ namespace Dictionary
             }
             catch (Exception ex)
             {
+                sc.Dispose(); conn.Dispose();
                 MessageBox.Show(ex.Message, "خطا");
             }
         }

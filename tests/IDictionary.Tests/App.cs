@@ -187,6 +187,16 @@ static class App
         return said;
     }
 
+    // how many handles this process holds open on a file, as /proc lists them
+    public static int Handles(string file)
+    {
+        var ls = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ls", "-l /proc/" +
+            System.Diagnostics.Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false });
+        string[] lines = ls.StandardOutput.ReadToEnd().Split('\n');
+        ls.WaitForExit();
+        return Array.FindAll(lines, l => l.EndsWith("/" + file)).Length;
+    }
+
     public static string Capture(Action act, int ms = 1500)
     {
         var w = new StringWriter();

@@ -40,6 +40,13 @@ public class WordFormTests : IDisposable
             Assert.Equal("Existent Words  :  2", Text(f, "word_count_text"));
             Search(f, "cal");
             Assert.Contains("آرام", Text(f, "richTextBox_Fa"));
+            Sql("504 Essential Words.NDIC", "CREATE TRIGGER full BEFORE INSERT ON words BEGIN SELECT RAISE(ABORT, 'database is full'); END;");
+            GC.Collect(); GC.WaitForPendingFinalizers();
+            int open = Handles("Dictionaries/504 Essential Words.NDIC");
+            var said = AnswerDialogs();
+            AddWord(f, "dark", "تاریک");   // a save that fails is said, and lets the file go
+            Assert.Contains(said, s => s.Contains("database is full"));
+            Assert.Equal(open, Handles("Dictionaries/504 Essential Words.NDIC"));
         });
     }
 
@@ -75,7 +82,8 @@ public class WordFormTests : IDisposable
             Get<CheckBox>(f, "checkBox_DicSel").Checked = true;
             Pump(300);
             var said = AnswerDialogs();
-            foreach (string name in new[] { "Animals", "Colours" })
+            File.WriteAllText(Dir + "/Dictionaries/Notes.NDIC", "Words to learn this week: brave, calm, red, dark, keen, jealous, abandon.");
+            foreach (string name in new[] { "Animals", "Colours", "Notes" })   // Notes.NDIC is there and is no dictionary
             {
                 Click(f, "label_newDictionary_Click");
                 CREATE_DIC c = Opened<CREATE_DIC>();
@@ -83,6 +91,8 @@ public class WordFormTests : IDisposable
                 Click(c, "button_Create_Click");
             }
             Assert.Contains("لغت نامه جدید با موفقیت ساخته شد", said);
+            Assert.Contains(said, s => s.StartsWith("file is not a database"));
+            Assert.Equal(0, Handles("Dictionaries/Notes.NDIC"));
             ComboBox box = Get<ComboBox>(f, "comboBox2");
             Assert.True(box.Items.Contains("Animals.NDIC") && box.Items.Contains("Colours.NDIC"));
             box.SelectedItem = "Colours.NDIC";
