@@ -1,5 +1,6 @@
 using Microsoft.Win32;
 using System;
+using System.Windows.Forms;
 
 namespace Dictionary
 {
@@ -16,6 +17,7 @@ namespace Dictionary
             {
                 OK_No = false;
             }
+            else { rk.Close(); }
             return OK_No;
         }
 
@@ -34,8 +36,9 @@ namespace Dictionary
                 rk.SetValue(ValueName, FirstValue);
                 rk.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "خطا");
             }
 
         }
@@ -56,8 +59,9 @@ namespace Dictionary
                 rk.Close();
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "خطا");
             }
 
 
@@ -108,8 +112,9 @@ namespace Dictionary
                 rk.SetValue(ValueName, AppPath);
                 rk.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "خطا");
             }
         }
 
@@ -121,17 +126,19 @@ namespace Dictionary
         {
             RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
             string RES = rk.GetValue(ValueName, "").ToString();
+            rk.Close();
             return RES;
         }
 
         //}
         //{ ---------------------------------------------------------
-        //  [ 윈도우 Startup 가져오기 - LocalMachine ]   (★관리자권한 필요)
+        //  [ 윈도우 Startup 가져오기 - LocalMachine ]
         //  Parameter :: ValueName    =  ValueName           
         public string WIN_STARTUP_GET2(string ValueName)
         {
-            RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+            RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
             string RES = rk.GetValue(ValueName, "").ToString();
+            rk.Close();
             return RES;
         }
 
